@@ -8,7 +8,7 @@ using System.ComponentModel.Composition.Primitives;
 /// catalog can hand parts to MEF without reflecting over types. All methods share one call shape: a
 /// metadata dictionary, a pointer to an import factory, and a pointer to an export factory.
 /// </summary>
-public static class PartDefinitions0
+public static partial class PartDefinitions0
 {
     /// <summary>
     /// The PartType value is an opaque integer that CachingStub0 resolves. Each method uses a
