@@ -16,8 +16,8 @@ public class PartsModuleCollection
 public class PartDefinitionsTests
 {
     private const string GroupStyleProviderFactoryContract = "NationalInstruments.IOTable.IGroupStyleProviderFactory";
-    private const string ChannelSubsystemViewModelProviderContract = "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IChannelSubsystemViewModelProvider";
-    private static readonly string[] ImportingParts = { "l", "dc", "dd", "de", "df", "dg", "dh", "di", "dj", "dk", "en" };
+    internal const string ChannelSubsystemViewModelProviderContract = "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IChannelSubsystemViewModelProvider";
+    internal static readonly string[] ImportingParts = { "l", "dc", "dd", "de", "df", "dg", "dh", "di", "dj", "dk", "en" };
 
     /// <summary>Builds every part as a host does: one call of each public static method.</summary>
     private static Dictionary<string, ComposablePartDefinition> Parts()
