@@ -11,7 +11,7 @@ internal static partial class ExportsDefinitions0
     /// during composition.
     /// </summary>
     private const string ConfigurationViewModelProviderContract = "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IConfigurationViewModelProvider";
-    private const string ChannelSubsystemViewModelProviderContract = "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IChannelSubsystemViewModelProvider";
+    internal const string ChannelSubsystemViewModelProviderContract = "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IChannelSubsystemViewModelProvider";
     private const string ToolbarCalibrationCommandContextContract = "NationalInstruments.Lumberjack.Core.ChannelSpecification.IToolbarCalibrationCommandContext";
     private const string GroupStyleProviderFactoryContract = "NationalInstruments.IOTable.IGroupStyleProviderFactory";
 

@@ -6,12 +6,6 @@ using System.ComponentModel.Composition.Primitives;
 internal static class ImportsDefinitions0
 {
     /// <summary>
-    /// Must match, character for character, the contract that ExportsDefinitions0 exports the
-    /// channel-subsystem providers under.
-    /// </summary>
-    private const string ChannelSubsystemViewModelProviderContract = "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IChannelSubsystemViewModelProvider";
-
-    /// <summary>
     /// Every routine below goes through this helper, so each part gets exactly one import of zero
     /// or more exports of the contract, into the field that the accessors token names.
     /// </summary>
@@ -23,57 +17,57 @@ internal static class ImportsDefinitions0
 
     internal static IEnumerable<ImportDefinition> agv(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108865);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108865);
     }
 
     internal static IEnumerable<ImportDefinition> agw(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108866);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108866);
     }
 
     internal static IEnumerable<ImportDefinition> agx(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108867);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108867);
     }
 
     internal static IEnumerable<ImportDefinition> agy(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108868);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108868);
     }
 
     internal static IEnumerable<ImportDefinition> agz(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108869);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108869);
     }
 
     internal static IEnumerable<ImportDefinition> aha(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108870);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108870);
     }
 
     internal static IEnumerable<ImportDefinition> ahb(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108871);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108871);
     }
 
     internal static IEnumerable<ImportDefinition> ahc(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108872);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108872);
     }
 
     internal static IEnumerable<ImportDefinition> ahd(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108873);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108873);
     }
 
     internal static IEnumerable<ImportDefinition> ahe(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108874);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108874);
     }
 
     internal static IEnumerable<ImportDefinition> ahf(ComposablePartDefinition partDefinition)
     {
-        return CreateSingleImport(partDefinition, ChannelSubsystemViewModelProviderContract, 67108875);
+        return CreateSingleImport(partDefinition, ExportsDefinitions0.ChannelSubsystemViewModelProviderContract, 67108875);
     }
 }
 #pragma warning restore 1591

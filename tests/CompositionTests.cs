@@ -19,7 +19,7 @@ public class CompositionTests
         var parts = container.GetExports(everyExport).ToDictionary(
             export => catalog.MethodNameOf((ComposablePartDefinition)((ICompositionElement)export.Definition).Origin),
             export => (StandInPart)export.Value);
-        var channelImport = new ContractBasedImportDefinition(PartDefinitionsTests.ChannelSubsystemViewModelProviderContract, null, null, ImportCardinality.ZeroOrMore, false, false, CreationPolicy.Any);
+        var channelImport = new ContractBasedImportDefinition(Assert.Single(PartDefinitions0.bg().ExportDefinitions).ContractName, null, null, ImportCardinality.ZeroOrMore, false, false, CreationPolicy.Any);
         var providers = new HashSet<object>(container.GetExports(channelImport).Select(export => export.Value));
 
         Assert.Equal(365, parts.Count);

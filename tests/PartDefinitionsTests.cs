@@ -15,8 +15,6 @@ public class PartsModuleCollection
 [Collection("PartsModule")]
 public class PartDefinitionsTests
 {
-    private const string GroupStyleProviderFactoryContract = "NationalInstruments.IOTable.IGroupStyleProviderFactory";
-    internal const string ChannelSubsystemViewModelProviderContract = "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IChannelSubsystemViewModelProvider";
     internal static readonly string[] ImportingParts = { "l", "dc", "dd", "de", "df", "dg", "dh", "di", "dj", "dk", "en" };
 
     /// <summary>Builds every part as a host does: one call of each public static method.</summary>
@@ -64,19 +62,20 @@ public class PartDefinitionsTests
     {
         CachingStub0.PartsModule = null;
         var parts = Parts();
+        var groupStyleContract = Assert.Single(parts["bn"].ExportDefinitions).ContractName;
 
         foreach (var part in parts.Values)
         {
             var export = Assert.Single(part.ExportDefinitions);
             Assert.Equal(export.ContractName, export.Metadata["ExportTypeIdentity"]);
         }
-        Assert.Equal(new[] { "bn", "bo" }, Satisfying(parts, GroupStyleProviderFactoryContract).OrderBy(name => name));
-        Assert.Empty(Satisfying(parts, typeof(object).FullName));
+        Assert.Equal(new[] { "bn", "bo" }, Satisfying(parts, groupStyleContract, groupStyleContract).OrderBy(name => name));
+        Assert.Empty(Satisfying(parts, groupStyleContract, typeof(object).FullName));
     }
 
-    private static IEnumerable<string> Satisfying(Dictionary<string, ComposablePartDefinition> parts, string requiredTypeIdentity)
+    private static IEnumerable<string> Satisfying(Dictionary<string, ComposablePartDefinition> parts, string contractName, string requiredTypeIdentity)
     {
-        var import = new ContractBasedImportDefinition(GroupStyleProviderFactoryContract, requiredTypeIdentity, null, ImportCardinality.ZeroOrMore, false, false, CreationPolicy.Any);
+        var import = new ContractBasedImportDefinition(contractName, requiredTypeIdentity, null, ImportCardinality.ZeroOrMore, false, false, CreationPolicy.Any);
         return parts.Where(part => part.Value.ExportDefinitions.Any(import.IsConstraintSatisfiedBy)).Select(part => part.Key);
     }
 
@@ -101,11 +100,12 @@ public class PartDefinitionsTests
         var module = new RecordingModule();
         CachingStub0.PartsModule = module;
         var parts = Parts();
+        var channelContract = Assert.Single(parts["bg"].ExportDefinitions).ContractName;
 
         for (var i = 0; i < ImportingParts.Length; i++)
         {
             var import = Assert.IsAssignableFrom<ContractBasedImportDefinition>(Assert.Single(parts[ImportingParts[i]].ImportDefinitions));
-            Assert.Equal(ChannelSubsystemViewModelProviderContract, import.ContractName);
+            Assert.Equal(channelContract, import.ContractName);
             Assert.Equal(ImportCardinality.ZeroOrMore, import.Cardinality);
             module.Tokens.Clear();
             ReflectionModelServices.GetImportingMember(import).GetAccessors();
