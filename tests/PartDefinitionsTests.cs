@@ -17,12 +17,11 @@ public class PartDefinitionsTests
 {
     internal static readonly string[] ImportingParts = { "l", "dc", "dd", "de", "df", "dg", "dh", "di", "dj", "dk", "en" };
 
-    /// <summary>Builds every part as a host does: one call of each public static method.</summary>
+    /// <summary>Builds every part as a host does, through the stand-in catalog, keyed by method name.</summary>
     private static Dictionary<string, ComposablePartDefinition> Parts()
     {
-        return typeof(PartDefinitions0).GetMethods(BindingFlags.Public | BindingFlags.Static)
-            .Where(method => method.ReturnType == typeof(ComposablePartDefinition))
-            .ToDictionary(method => method.Name, method => (ComposablePartDefinition)method.Invoke(null, null));
+        var catalog = new CachedPartsCatalog();
+        return catalog.ToDictionary(catalog.MethodNameOf);
     }
 
     /// <summary>Records every token it is asked to resolve.</summary>
