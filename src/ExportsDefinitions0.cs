@@ -30,7 +30,7 @@ internal static partial class ExportsDefinitions0
         // Renaming any of them here, without matching the code that reads them, would make the
         // cached definition unreadable. The accessors value is boxed to object because it travels
         // in the same argument list as the strings.
-        var definition = StandardDictionaryGeneratorStub.d("ContractName", contractName, "Metadata", metadata, "Accessors", (object)accessors);
+        var definition = StandardDictionaryGeneratorStub.d("ContractName", contractName, "Metadata", metadata, "Accessors", accessors);
         // A fresh one-element array is returned on every call, so callers never share a mutable
         // collection between parts.
         return new ExportDefinition[] { CachingStub0.CreateExportDefinition(partDefinition, definition) };

@@ -11,7 +11,7 @@ internal static class ImportsDefinitions0
     /// </summary>
     private static IEnumerable<ImportDefinition> CreateSingleImport(ComposablePartDefinition partDefinition, string contractName, int accessors)
     {
-        var definition = StandardDictionaryGeneratorStub.d("ContractName", contractName, "Cardinality", ImportCardinality.ZeroOrMore, "Accessors", (object)accessors);
+        var definition = StandardDictionaryGeneratorStub.d("ContractName", contractName, "Cardinality", ImportCardinality.ZeroOrMore, "Accessors", accessors);
         return new ImportDefinition[] { CachingStub0.CreateImportDefinition(partDefinition, definition) };
     }
 
